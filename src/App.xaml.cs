@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace AsyncDigrams
+{
+    public partial class App : Application
+    {
+    }
+}
