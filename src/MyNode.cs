@@ -1,0 +1,7 @@
+namespace AsyncDigrams
+{
+    public class MyNode
+    {
+        public string Content { get; set; }
+    }
+}
