@@ -57,6 +57,8 @@ namespace AsyncDigrams
         public ILink CreateLink(object source, object target)
         {
             MyLink link = new MyLink();
+            link.Source = source;
+            link.Target = target;
             return link;
         }
 

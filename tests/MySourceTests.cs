@@ -29,12 +29,12 @@ namespace AsyncDigrams.Tests
             source.AddNode(node);
             object first = source.Items.Cast<object>().First();
             ILink link = source.CreateLink(first, node);
-            link.Source = first;
-            link.Target = node;
             source.AddLink(link);
 
             Assert.Contains(node, source.Items.Cast<object>());
             Assert.Contains(link, source.Links);
+            Assert.Same(first, link.Source);
+            Assert.Same(node, link.Target);
 
             Assert.True(source.RemoveLink(link));
             Assert.True(source.RemoveNode(node));
